@@ -395,11 +395,11 @@ namespace Dbasic {
 				// cPPC starts as "true" and is only changed below.
 				b4pdir = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase); cPPC = "true";
 
-				// On this path GetDirectoryName leaves a "file:\" prefix, which is 6 characters.
-				// Removing it gives a usable folder path. The platform check then marks a non-CE
-				// host.
-				if (b4pdir.StartsWith(@"file:\")) {
-					b4pdir = b4pdir.Remove(0, 6);
+				// On this path GetDirectoryName leaves a "file:\" prefix, which is 6 characters, or
+				// under Mono "file:" before the folder's own "/", which is 5. Removing it gives a
+				// usable folder path. The platform check then marks a non-CE host.
+				if (b4pdir.StartsWith("file:")) {
+					b4pdir = b4pdir.Remove(0, b4pdir.StartsWith(@"file:\") ? 6 : 5);
 					if (Environment.OSVersion.Platform != PlatformID.WinCE)
 						cPPC = "false";
 				}
