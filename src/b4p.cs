@@ -234,7 +234,7 @@ namespace Dbasic {
 			step1 = 1;
 			// Hours and minutes come from separate boxes and are joined to match timeFormat
 			// "HH:mm". The defaults "08" and "00" give "08:00".
-			var__main_tim = ((CEnhancedTextBox)htControls["__main_textbox1"]).Text + (":" + ((CEnhancedTextBox)htControls["__main_textbox2"]).Text);
+			var__main_tim = __main_textbox1.Text + (":" + __main_textbox2.Text);
 			tv0 = Other.DateTimeParse(var__main_tim, timeFormat).ToString(cul);
 			// The parsed value is carried as a number of ticks, and exactly one day is added.
 			// AddYears(0) and AddMonths(0) leave it unchanged. Passing ticks through double keeps
@@ -244,7 +244,7 @@ namespace Dbasic {
 			// The updater is scheduled before the club is resolved. An unmatched index below still
 			// leaves this schedule in place, with no new NextMatch.cfg written.
 			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", (long)(tv0 == "" ? 0 : double.Parse(tv0,cul)));
-			var__main_fc = (int)((CEnhancedCombo)htControls["__main_combobox1"]).SelectedIndex;
+			var__main_fc = __main_combobox1.SelectedIndex;
 			int switchBlock1 = 0;
 			string tv1 = var__main_fc.ToString(cul);
 			// This loop acts as a case block. At most one branch matches and then breaks, and the
@@ -448,7 +448,7 @@ namespace Dbasic {
 			__main_button2.Visible = true;
 			__main_button2.Font = new Font(__main_button2.Font.Name, 9f, __main_button2.Font.Style);
 			__main_button2.AddEvents();
-			__main_form1.Controls.Add((Control)__main_button2);
+			__main_form1.Controls.Add(__main_button2);
 			htControls.Add("__main_button2", __main_button2);
 			__main_textbox1 = new CEnhancedTextBox(this);
 			__main_textbox1.name = "__main_textbox1";
@@ -465,7 +465,7 @@ namespace Dbasic {
 			__main_textbox1.Font = new Font(__main_textbox1.Font.Name, 9f, __main_textbox1.Font.Style);
 			__main_textbox1.multiline = false;
 			__main_textbox1.AddEvents();
-			__main_form1.Controls.Add((Control)__main_textbox1);
+			__main_form1.Controls.Add(__main_textbox1);
 			htControls.Add("__main_textbox1", __main_textbox1);
 			__main_label3 = new CEnhancedLabel(this);
 			__main_label3.name = "__main_label3";
@@ -480,7 +480,7 @@ namespace Dbasic {
 			__main_label3.Visible = true;
 			__main_label3.Transparent = false;
 			__main_label3.Font = new Font(__main_label3.Font.Name, 9f, __main_label3.Font.Style);
-			__main_form1.Controls.Add((Control)__main_label3);
+			__main_form1.Controls.Add(__main_label3);
 			htControls.Add("__main_label3", __main_label3);
 			__main_combobox1 = new CEnhancedCombo(this);
 			__main_combobox1.name = "__main_combobox1";
@@ -494,7 +494,7 @@ namespace Dbasic {
 			__main_combobox1.Enabled = true;
 			__main_combobox1.Visible = true;
 			__main_combobox1.Font = new Font(__main_combobox1.Font.Name, 9f, __main_combobox1.Font.Style);
-			__main_form1.Controls.Add((Control)__main_combobox1);
+			__main_form1.Controls.Add(__main_combobox1);
 			htControls.Add("__main_combobox1", __main_combobox1);
 			__main_combobox1.AddEvents();
 			__main_button1 = new CEnhancedButton(this);
@@ -510,7 +510,7 @@ namespace Dbasic {
 			__main_button1.Visible = true;
 			__main_button1.Font = new Font(__main_button1.Font.Name, 9f, __main_button1.Font.Style);
 			__main_button1.AddEvents();
-			__main_form1.Controls.Add((Control)__main_button1);
+			__main_form1.Controls.Add(__main_button1);
 			htControls.Add("__main_button1", __main_button1);
 			__main_label4 = new CEnhancedLabel(this);
 			__main_label4.name = "__main_label4";
@@ -525,7 +525,7 @@ namespace Dbasic {
 			__main_label4.Visible = true;
 			__main_label4.Transparent = false;
 			__main_label4.Font = new Font(__main_label4.Font.Name, 9f, __main_label4.Font.Style);
-			__main_form1.Controls.Add((Control)__main_label4);
+			__main_form1.Controls.Add(__main_label4);
 			htControls.Add("__main_label4", __main_label4);
 			__main_label2 = new CEnhancedLabel(this);
 			__main_label2.name = "__main_label2";
@@ -540,7 +540,7 @@ namespace Dbasic {
 			__main_label2.Visible = true;
 			__main_label2.Transparent = false;
 			__main_label2.Font = new Font(__main_label2.Font.Name, 9f, __main_label2.Font.Style);
-			__main_form1.Controls.Add((Control)__main_label2);
+			__main_form1.Controls.Add(__main_label2);
 			htControls.Add("__main_label2", __main_label2);
 			__main_textbox2 = new CEnhancedTextBox(this);
 			__main_textbox2.name = "__main_textbox2";
@@ -556,7 +556,7 @@ namespace Dbasic {
 			__main_textbox2.Font = new Font(__main_textbox2.Font.Name, 9f, __main_textbox2.Font.Style);
 			__main_textbox2.multiline = false;
 			__main_textbox2.AddEvents();
-			__main_form1.Controls.Add((Control)__main_textbox2);
+			__main_form1.Controls.Add(__main_textbox2);
 			htControls.Add("__main_textbox2", __main_textbox2);
 			__main_label1 = new CEnhancedLabel(this);
 			__main_label1.name = "__main_label1";
@@ -571,7 +571,7 @@ namespace Dbasic {
 			__main_label1.Visible = true;
 			__main_label1.Transparent = false;
 			__main_label1.Font = new Font(__main_label1.Font.Name, 9f, __main_label1.Font.Style);
-			__main_form1.Controls.Add((Control)__main_label1);
+			__main_form1.Controls.Add(__main_label1);
 			htControls.Add("__main_label1", __main_label1);
 		}
 	}
