@@ -237,13 +237,10 @@ namespace Dbasic {
 			var__main_tim = __main_textbox1.Text + (":" + __main_textbox2.Text);
 			tv0 = Other.DateTimeParse(var__main_tim, timeFormat).ToString(cul);
 			// The parsed value is carried as a number of ticks, and exactly one day is added.
-			// AddYears(0) and AddMonths(0) leave it unchanged. Passing ticks through double keeps
-			// them to within 128 ticks (12.8 microseconds) near today's dates, which does not
-			// matter for a minute-level start time.
-			tv0 = new System.DateTime((long)(tv0 == "" ? 0 : double.Parse(tv0,cul))).AddYears(0).AddMonths(0).AddDays(1).Ticks.ToString(cul);
+			tv0 = new System.DateTime(long.Parse(tv0, cul)).AddDays(1).Ticks.ToString(cul);
 			// The updater is scheduled before the club is resolved. An unmatched index below still
 			// leaves this schedule in place, with no new NextMatch.cfg written.
-			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", (long)(tv0 == "" ? 0 : double.Parse(tv0,cul)));
+			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", long.Parse(tv0, cul));
 			var__main_fc = __main_combobox1.SelectedIndex;
 			int switchBlock1 = 0;
 			string tv1 = var__main_fc.ToString(cul);
@@ -342,7 +339,7 @@ namespace Dbasic {
 				CloseProgram();
 			return "";
 			}
-			catch (Exception e) {if (step1 > 0) {lastError = e;err_main_button1_click = step1;Object[] o = {tv0};localVars = o;return __main_button1_click();}
+			catch (Exception e) {if (step1 > 0) {lastError = e;err_main_button1_click = step1;localVars = new Object[] {tv0};return __main_button1_click();}
 						ShowError(e, "_main_button1_click");
 						return "";
 			}
@@ -354,7 +351,7 @@ namespace Dbasic {
 			try {
 			// Same retry protocol as the Yes handler: a call with the flag at 1 only shuts the
 			// program down.
-			if (err_main_button2_click != 0) if (err_main_button2_click == 1) {
+			if (err_main_button2_click == 1) {
 				err_main_button2_click = 0;
 				if (mainForm != null)
 					mainForm.Close();
