@@ -429,7 +429,7 @@ namespace Dbasic {
 			__main_form1 = new CEnhancedForm(this);
 			__main_form1.name = "__main_form1";
 			__main_form1.Text = "NextMatch";
-			__main_form1.BackColor = Color.FromArgb(-2302756);
+			__main_form1.BackColor = Color.Gainsboro;
 			__main_form1.graphics.FillRectangle(new SolidBrush(__main_form1.BackColor),0, 0, __main_form1.Width, __main_form1.Height);
 			__main_form1.AddEvents();htControls.Add("__main_form1", __main_form1);
 			__main_button2 = new CEnhancedButton(this);
@@ -440,7 +440,7 @@ namespace Dbasic {
 			__main_button2.Height = 30;
 			__main_button2.Text = "Отмена автообнавления";
 			__main_button2.BackColor = Color.FromArgb(-2830136);
-			__main_button2.ForeColor = Color.FromArgb(-16777216);
+			__main_button2.ForeColor = Color.Black;
 			__main_button2.Enabled = true;
 			__main_button2.Visible = true;
 			__main_button2.Font = new Font(__main_button2.Font.Name, 9f, __main_button2.Font.Style);
@@ -454,8 +454,8 @@ namespace Dbasic {
 			__main_textbox1.Width = 30;
 			// These default texts make the proposed start time 08:00.
 			__main_textbox1.Text = "08";
-			__main_textbox1.BackColor = Color.FromArgb(-1);
-			__main_textbox1.ForeColor = Color.FromArgb(-16777216);
+			__main_textbox1.BackColor = Color.White;
+			__main_textbox1.ForeColor = Color.Black;
 			__main_textbox1.Enabled = true;
 			__main_textbox1.Visible = true;
 			__main_textbox1.Height = 22;
@@ -471,8 +471,8 @@ namespace Dbasic {
 			__main_label3.Width = 210;
 			__main_label3.Height = 25;
 			__main_label3.Text = "               Выберите команду ";
-			__main_label3.BackColor = Color.FromArgb(-2302756);
-			__main_label3.ForeColor = Color.FromArgb(-16777216);
+			__main_label3.BackColor = Color.Gainsboro;
+			__main_label3.ForeColor = Color.Black;
 			__main_label3.MyEnabled = true;
 			__main_label3.Visible = true;
 			__main_label3.Transparent = false;
@@ -486,8 +486,8 @@ namespace Dbasic {
 			__main_combobox1.Width = 210;
 			__main_combobox1.Height = 22;
 			__main_combobox1.Text = "";
-			__main_combobox1.BackColor = Color.FromArgb(-1);
-			__main_combobox1.ForeColor = Color.FromArgb(-16777216);
+			__main_combobox1.BackColor = Color.White;
+			__main_combobox1.ForeColor = Color.Black;
 			__main_combobox1.Enabled = true;
 			__main_combobox1.Visible = true;
 			__main_combobox1.Font = new Font(__main_combobox1.Font.Name, 9f, __main_combobox1.Font.Style);
@@ -502,7 +502,7 @@ namespace Dbasic {
 			__main_button1.Height = 23;
 			__main_button1.Text = "Да";
 			__main_button1.BackColor = Color.FromArgb(-2830136);
-			__main_button1.ForeColor = Color.FromArgb(-16777216);
+			__main_button1.ForeColor = Color.Black;
 			__main_button1.Enabled = true;
 			__main_button1.Visible = true;
 			__main_button1.Font = new Font(__main_button1.Font.Name, 9f, __main_button1.Font.Style);
@@ -516,8 +516,8 @@ namespace Dbasic {
 			__main_label4.Width = 65;
 			__main_label4.Height = 20;
 			__main_label4.Text = "(с) PelroRo";
-			__main_label4.BackColor = Color.FromArgb(-2302756);
-			__main_label4.ForeColor = Color.FromArgb(-16777216);
+			__main_label4.BackColor = Color.Gainsboro;
+			__main_label4.ForeColor = Color.Black;
 			__main_label4.MyEnabled = true;
 			__main_label4.Visible = true;
 			__main_label4.Transparent = false;
@@ -531,8 +531,8 @@ namespace Dbasic {
 			__main_label2.Width = 20;
 			__main_label2.Height = 25;
 			__main_label2.Text = "  :";
-			__main_label2.BackColor = Color.FromArgb(-2302756);
-			__main_label2.ForeColor = Color.FromArgb(-16777216);
+			__main_label2.BackColor = Color.Gainsboro;
+			__main_label2.ForeColor = Color.Black;
 			__main_label2.MyEnabled = true;
 			__main_label2.Visible = true;
 			__main_label2.Transparent = false;
@@ -545,8 +545,8 @@ namespace Dbasic {
 			__main_textbox2.Top = 90;
 			__main_textbox2.Width = 30;
 			__main_textbox2.Text = "00";
-			__main_textbox2.BackColor = Color.FromArgb(-1);
-			__main_textbox2.ForeColor = Color.FromArgb(-16777216);
+			__main_textbox2.BackColor = Color.White;
+			__main_textbox2.ForeColor = Color.Black;
 			__main_textbox2.Enabled = true;
 			__main_textbox2.Visible = true;
 			__main_textbox2.Height = 22;
@@ -562,8 +562,8 @@ namespace Dbasic {
 			__main_label1.Width = 225;
 			__main_label1.Height = 25;
 			__main_label1.Text = "     Время запуска автообновления";
-			__main_label1.BackColor = Color.FromArgb(-2302756);
-			__main_label1.ForeColor = Color.FromArgb(-16777216);
+			__main_label1.BackColor = Color.Gainsboro;
+			__main_label1.ForeColor = Color.Black;
 			__main_label1.MyEnabled = true;
 			__main_label1.Visible = true;
 			__main_label1.Transparent = false;
