@@ -217,12 +217,12 @@ namespace Dbasic {
 		
 		string __main_button1_click()
 		{
-			string tv0 = "";
+			string startTicks = "";
 			int step1 = 0;
 			try {
 			// A nonzero err flag means this is the retry call made from the catch block. Local
 			// state comes back from localVars, and step 1 just closes the program.
-			if (err_main_button1_click != 0) tv0 = (string)localVars[0];
+			if (err_main_button1_click != 0) startTicks = (string)localVars[0];
 			if (err_main_button1_click == 1) {
 				err_main_button1_click = 0;
 				if (mainForm != null)
@@ -235,12 +235,12 @@ namespace Dbasic {
 			// Hours and minutes come from separate boxes and are joined to match timeFormat
 			// "HH:mm". The defaults "08" and "00" give "08:00".
 			var__main_tim = __main_textbox1.Text + (":" + __main_textbox2.Text);
-			tv0 = Other.DateTimeParse(var__main_tim, timeFormat).ToString(cul);
+			startTicks = Other.DateTimeParse(var__main_tim, timeFormat).ToString(cul);
 			// The parsed value is carried as a number of ticks, and exactly one day is added.
-			tv0 = new System.DateTime(long.Parse(tv0, cul)).AddDays(1).Ticks.ToString(cul);
+			startTicks = new System.DateTime(long.Parse(startTicks, cul)).AddDays(1).Ticks.ToString(cul);
 			// The updater is scheduled before the club is resolved. An unmatched index below still
 			// leaves this schedule in place, with no new NextMatch.cfg written.
-			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", long.Parse(tv0, cul));
+			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", long.Parse(startTicks, cul));
 			var__main_fc = __main_combobox1.SelectedIndex;
 			int switchBlock1 = 0;
 			string tv1 = var__main_fc.ToString(cul);
@@ -339,7 +339,7 @@ namespace Dbasic {
 				CloseProgram();
 			return "";
 			}
-			catch (Exception e) {if (step1 > 0) {lastError = e;err_main_button1_click = step1;localVars = new Object[] {tv0};return __main_button1_click();}
+			catch (Exception e) {if (step1 > 0) {lastError = e;err_main_button1_click = step1;localVars = new Object[] {startTicks};return __main_button1_click();}
 						ShowError(e, "_main_button1_click");
 						return "";
 			}
