@@ -7,7 +7,7 @@ using Xunit;
 
 // b4p keeps static state and runs one message loop, so all tests stay in this one class, which
 // xunit runs one test at a time.
-public class JobsTests {
+public class NextMatchTests {
 	// The program folder, where the test runner may load a shadow copy from elsewhere.
 	static readonly string dir = Path.GetDirectoryName(new Uri(typeof(b4p).Assembly.CodeBase).LocalPath);
 	static readonly string cfg = Path.Combine(dir, "NextMatch.cfg");
