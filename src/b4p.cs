@@ -217,12 +217,12 @@ namespace Dbasic {
 		
 		string __main_button1_click()
 		{
-			string startTicks = "";
+			long startTicks = 0;
 			int step1 = 0;
 			try {
 			// A nonzero err flag means this is the retry call made from the catch block. Local
 			// state comes back from localVars, and step 1 just closes the program.
-			if (err_main_button1_click != 0) startTicks = (string)localVars[0];
+			if (err_main_button1_click != 0) startTicks = (long)localVars[0];
 			if (err_main_button1_click == 1) {
 				err_main_button1_click = 0;
 				if (mainForm != null)
@@ -234,13 +234,13 @@ namespace Dbasic {
 			step1 = 1;
 			// Hours and minutes come from separate boxes and are joined to match timeFormat
 			// "HH:mm". The defaults "08" and "00" give "08:00".
-			var__main_tim = __main_textbox1.Text + (":" + __main_textbox2.Text);
-			startTicks = Other.DateTimeParse(var__main_tim, timeFormat).ToString(cul);
+			var__main_tim = __main_textbox1.Text + ":" + __main_textbox2.Text;
+			startTicks = Other.DateTimeParse(var__main_tim, timeFormat);
 			// The parsed value is carried as a number of ticks, and exactly one day is added.
-			startTicks = new System.DateTime(long.Parse(startTicks, cul)).AddDays(1).Ticks.ToString(cul);
+			startTicks = new System.DateTime(startTicks).AddDays(1).Ticks;
 			// The updater is scheduled before the club is resolved. An unmatched index below still
 			// leaves this schedule in place, with no new NextMatch.cfg written.
-			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", long.Parse(startTicks, cul));
+			Hardware.RunAppAtTime(b4pdir + "\\AutoNextMatch.exe", startTicks);
 			var__main_fc = __main_combobox1.SelectedIndex;
 			int switchBlock1 = 0;
 			string tv1 = var__main_fc.ToString(cul);
